@@ -80,6 +80,31 @@ public partial class DeckHandling : MonoBehaviour
 
     }
     /// <summary>
+    /// Zeroes the grid out once all sixteen cells are filled, which happens when no line reached
+    /// 21, so play can go on. Totals, Busts and the card waiting on the face stay.
+    /// </summary>
+    void ZeroOut()
+    {
+        for (int i = 0; i < 16; i++)
+        {
+            if (!uiManager.SlotFilled[i])
+            {
+                return;
+            }
+        }
+        for (int i = 0; i < 16; i++)
+        {
+            uiManager.SlotCards[i].sprite = uiManager.Source;
+            uiManager.SlotCards[i].color = Color.black;
+            uiManager.SlotFilled[i] = false;
+            ValueOfCard[i] = 0;
+        }
+        for (int i = 0; i < 8; i++)
+        {
+            uiManager.Scores[i] = 0;
+        }
+    }
+    /// <summary>
     /// Button handler for cell index 0. All sixteen handlers follow one pattern. Cell i adds the
     /// card's value to Scores[i % 4] and to Scores[4 + i / 4]. So Scores[0..3] total the cells that
     /// share a position within each group of four, and Scores[4..7] total each group of four.
