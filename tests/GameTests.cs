@@ -133,31 +133,23 @@ public class GameTests
 
     // The rules that Scoring rests on, each on a path that the tests above do not take.
 
-    [Fact]
-    public void ColumnAndRowAt21TogetherBothClearAndCountTwo()
+    /// <summary>
+    /// Column 1 reaches 21 on the card that also ends row 1: both lines clear on the same tick,
+    /// the row at 21 with two 7s beside it and over 21 with two 10s.
+    /// </summary>
+    [Theory]
+    [InlineData(7, 2, 0)]
+    [InlineData(10, 1, 1)]
+    public void CrossingColumnAndRowClearTogether(int rowValue, int totals, int busts)
     {
-        Place(2, 7);
-        Place(3, 7);
+        Place(2, rowValue);
+        Place(3, rowValue);
         Place(5, 7);
         Place(9, 7);
         Place(1, 7);
         AssertCleared(1, 2, 3, 5, 9);
-        Assert.Equal(2, uiManager.Totals);
-        Assert.Equal(0, uiManager.Busts);
-        AssertTotalsMatchGrid();
-    }
-
-    [Fact]
-    public void LineAt21CrossingALineOver21GivesOnePointAndOneBust()
-    {
-        Place(2, 10);
-        Place(3, 10);
-        Place(5, 7);
-        Place(9, 7);
-        Place(1, 7);
-        AssertCleared(1, 2, 3, 5, 9);
-        Assert.Equal(1, uiManager.Totals);
-        Assert.Equal(1, uiManager.Busts);
+        Assert.Equal(totals, uiManager.Totals);
+        Assert.Equal(busts, uiManager.Busts);
         AssertTotalsMatchGrid();
     }
 
