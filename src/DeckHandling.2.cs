@@ -4887,6 +4887,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
+            uiManager.FaceCard.sprite = (DeckFace);
 
             uiManager.SlotCards[0].sprite = DeckFace;
             uiManager.SlotCards[0].color = Color.black;
@@ -4927,6 +4928,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
+            uiManager.FaceCard.sprite = (DeckFace);
 
             uiManager.SlotCards[0].sprite = DeckFace;
             uiManager.SlotCards[0].color = Color.black;
