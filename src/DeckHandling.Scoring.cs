@@ -26,7 +26,7 @@ public partial class DeckHandling : MonoBehaviour
 
             // FaceCard is given the same sprite that the cleared slots receive.
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Seven slots are reset, not eight. Column 0 is slots 0, 4, 8, 12 and row 4 is slots
             // 0–3. Slot 0 is in both, so it is listed once.
@@ -112,7 +112,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots as the both-21 block above, with the shared slot 0 listed once.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -186,7 +186,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[0] > 21 && uiManager.Scores[4] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots as the other column 0 / row 4 blocks.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -257,7 +257,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The cleared slots are shown the same way whether the lines scored or busted.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -332,7 +332,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Seven slots: the shared slot 1 once, plus 5, 9, 13 from the column and 0, 2, 3 from
             // the row.
@@ -407,7 +407,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same slot set as the block above, with slot 1 shared.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -481,7 +481,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[1] > 21 && uiManager.Scores[4] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 1 is reset once even though it belongs to both lines.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -553,7 +553,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Cleared slots look the same for a bust as for a score.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -626,7 +626,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Seven slots: 2 once, then 6, 10, 14 and 0, 1, 3.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -703,7 +703,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots as the both-21 block for this pair.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -776,7 +776,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[2] > 21 && uiManager.Scores[4] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The shared slot 2 is reset once.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -848,7 +848,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots as every column 2 / row 4 block.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -920,7 +920,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Seven slots: 3 once, then 7, 11, 15 and 0, 1, 2.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -992,7 +992,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The shared slot 3 once.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -1064,7 +1064,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[3] > 21 && uiManager.Scores[4] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -1136,7 +1136,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 3 is reset once.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -1208,7 +1208,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Seven slots: column 0's four and row 5's 5, 6, 7. Slot 4 is shared and listed once.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -1280,7 +1280,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots as the block above.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -1349,7 +1349,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[0] > 21 && uiManager.Scores[5] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The shared slot 4 once.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -1419,7 +1419,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -1488,7 +1488,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 5 once, plus 1, 9, 13 and 4, 6, 7.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -1555,7 +1555,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -1624,7 +1624,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[1] > 21 && uiManager.Scores[5] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 5 once.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -1693,7 +1693,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -1762,7 +1762,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 6 once, plus 2, 10, 14 and 4, 5, 7.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -1832,7 +1832,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -1901,7 +1901,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[2] > 21 && uiManager.Scores[5] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 6 once.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -1969,7 +1969,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -2036,7 +2036,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 7 once, plus 3, 11, 15 and 4, 5, 6.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -2104,7 +2104,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -2173,7 +2173,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[3] > 21 && uiManager.Scores[5] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 7 once.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -2242,7 +2242,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -2311,7 +2311,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 8 once, plus 0, 4, 12 and 9, 10, 11.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -2382,7 +2382,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -2451,7 +2451,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[0] > 21 && uiManager.Scores[6] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 8 once.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -2520,7 +2520,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -2589,7 +2589,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 9 once, plus 1, 5, 13 and 8, 10, 11.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -2657,7 +2657,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -2726,7 +2726,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[1] > 21 && uiManager.Scores[6] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 9 once.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -2795,7 +2795,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -2864,7 +2864,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 10 once, plus 2, 6, 14 and 8, 9, 11.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -2932,7 +2932,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -3001,7 +3001,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[2] > 21 && uiManager.Scores[6] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 10 once.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -3070,7 +3070,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -3141,7 +3141,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 11 once, plus 3, 7, 15 and 8, 9, 10.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -3209,7 +3209,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -3278,7 +3278,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[3] > 21 && uiManager.Scores[6] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 11 once.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -3347,7 +3347,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -3416,7 +3416,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 12 once, plus 0, 4, 8 and 13, 14, 15.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -3485,7 +3485,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -3554,7 +3554,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[0] > 21 && uiManager.Scores[7] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 12 once.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -3623,7 +3623,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -3692,7 +3692,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 13 once, plus 1, 5, 9 and 12, 14, 15.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -3760,7 +3760,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -3829,7 +3829,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[1] > 21 && uiManager.Scores[7] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 13 once.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -3898,7 +3898,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[1].sprite = DeckFace;
@@ -3967,7 +3967,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 14 once, plus 2, 6, 10 and 12, 13, 15.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -4035,7 +4035,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -4104,7 +4104,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[2] > 21 && uiManager.Scores[7] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 14 once.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -4173,7 +4173,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[2].sprite = DeckFace;
@@ -4245,7 +4245,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 15 once, plus 3, 7, 11 and 12, 13, 14.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -4313,7 +4313,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -4382,7 +4382,7 @@ public partial class DeckHandling : MonoBehaviour
         if (uiManager.Scores[3] > 21 && uiManager.Scores[7] == 21)
         {
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Slot 15 once.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -4453,7 +4453,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // The same seven slots.
             uiManager.SlotCards[3].sprite = DeckFace;
@@ -4524,7 +4524,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             // Only column 0's four slots are cleared; no slot is shared with another cleared line.
             uiManager.SlotCards[0].sprite = DeckFace;
@@ -4569,7 +4569,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[0].sprite = DeckFace;
             uiManager.SlotCards[0].color = Color.black;
@@ -4617,7 +4617,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[1].sprite = DeckFace;
             uiManager.SlotCards[1].color = Color.black;
@@ -4660,7 +4660,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[1].sprite = DeckFace;
             uiManager.SlotCards[1].color = Color.black;
@@ -4708,7 +4708,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[2].sprite = DeckFace;
             uiManager.SlotCards[2].color = Color.black;
@@ -4750,7 +4750,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[2].sprite = DeckFace;
             uiManager.SlotCards[2].color = Color.black;
@@ -4796,7 +4796,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[3].sprite = DeckFace;
             uiManager.SlotCards[3].color = Color.black;
@@ -4837,7 +4837,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[3].sprite = DeckFace;
             uiManager.SlotCards[3].color = Color.black;
@@ -4887,7 +4887,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[0].sprite = DeckFace;
             uiManager.SlotCards[0].color = Color.black;
@@ -4928,7 +4928,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[0].sprite = DeckFace;
             uiManager.SlotCards[0].color = Color.black;
@@ -4975,7 +4975,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[4].sprite = DeckFace;
             uiManager.SlotCards[4].color = Color.black;
@@ -5017,7 +5017,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[4].sprite = DeckFace;
             uiManager.SlotCards[4].color = Color.black;
@@ -5065,7 +5065,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[8].sprite = DeckFace;
             uiManager.SlotCards[8].color = Color.black;
@@ -5106,7 +5106,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[8].sprite = DeckFace;
             uiManager.SlotCards[8].color = Color.black;
@@ -5152,7 +5152,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[12].sprite = DeckFace;
             uiManager.SlotCards[12].color = Color.black;
@@ -5194,7 +5194,7 @@ public partial class DeckHandling : MonoBehaviour
 
 
             DeckFace = uiManager.Source;
-            uiManager.FaceCard.sprite = (DeckFace);
+            uiManager.FaceCard.sprite = DeckFace;
 
             uiManager.SlotCards[12].sprite = DeckFace;
             uiManager.SlotCards[12].color = Color.black;

@@ -136,7 +136,7 @@ public partial class DeckHandling : MonoBehaviour
                 ValueOfCard[0] = uiManager.values[RandomID];
                 // Cell 0 adds to group total 4 and position total 0. For example, a card worth 7
                 // raises both totals by 7.
-                uiManager.Scores[4] = (uiManager.values[RandomID] + uiManager.Scores[4]);
+                uiManager.Scores[4] = uiManager.values[RandomID] + uiManager.Scores[4];
                 uiManager.Scores[0] = uiManager.values[RandomID] + uiManager.Scores[0];
 
 
@@ -161,7 +161,7 @@ public partial class DeckHandling : MonoBehaviour
 
                 ValueOfCard[1] = uiManager.values[RandomID];
                 // Cell 1 adds to group total 4 and position total 1.
-                uiManager.Scores[4] = (uiManager.values[RandomID] + uiManager.Scores[4]);
+                uiManager.Scores[4] = uiManager.values[RandomID] + uiManager.Scores[4];
                 uiManager.Scores[1] = uiManager.values[RandomID] + uiManager.Scores[1];
 
 
@@ -186,7 +186,7 @@ public partial class DeckHandling : MonoBehaviour
 
                 ValueOfCard[2] = uiManager.values[RandomID];
                 // Cell 2 adds to group total 4 and position total 2.
-                uiManager.Scores[4] = (uiManager.values[RandomID] + uiManager.Scores[4]);
+                uiManager.Scores[4] = uiManager.values[RandomID] + uiManager.Scores[4];
                 uiManager.Scores[2] = uiManager.values[RandomID] + uiManager.Scores[2];
 
 
@@ -212,7 +212,7 @@ public partial class DeckHandling : MonoBehaviour
                 ValueOfCard[3] = uiManager.values[RandomID];
                 // Cell 3 adds to group total 4 and position total 3. This completes the first
                 // group: Scores[4] now holds the sum of cells 0 to 3.
-                uiManager.Scores[4] = (uiManager.values[RandomID] + uiManager.Scores[4]);
+                uiManager.Scores[4] = uiManager.values[RandomID] + uiManager.Scores[4];
                 uiManager.Scores[3] = uiManager.values[RandomID] + uiManager.Scores[3];
 
 
@@ -238,7 +238,7 @@ public partial class DeckHandling : MonoBehaviour
                 ValueOfCard[4] = uiManager.values[RandomID];
                 // Cell 4 starts the second group. It adds to Scores[5] and wraps back to position
                 // total 0.
-                uiManager.Scores[5] = (uiManager.values[RandomID] + uiManager.Scores[5]);
+                uiManager.Scores[5] = uiManager.values[RandomID] + uiManager.Scores[5];
                 uiManager.Scores[0] = uiManager.values[RandomID] + uiManager.Scores[0];
                 
             }
@@ -262,7 +262,7 @@ public partial class DeckHandling : MonoBehaviour
                 ValueOfCard[5] = uiManager.values[RandomID];
                 // Cell 5 adds to Scores[5] and Scores[1]. For example, a card worth 7 raises both
                 // totals by 7.
-                uiManager.Scores[5] = (uiManager.values[RandomID] + uiManager.Scores[5]);
+                uiManager.Scores[5] = uiManager.values[RandomID] + uiManager.Scores[5];
                 uiManager.Scores[1] = uiManager.values[RandomID] + uiManager.Scores[1];
 
 
@@ -286,7 +286,7 @@ public partial class DeckHandling : MonoBehaviour
 
                 ValueOfCard[6] = uiManager.values[RandomID];
                 // Cell 6 adds to Scores[5] and Scores[2].
-                uiManager.Scores[5] = (uiManager.values[RandomID] + uiManager.Scores[5]);
+                uiManager.Scores[5] = uiManager.values[RandomID] + uiManager.Scores[5];
                 uiManager.Scores[2] = uiManager.values[RandomID] + uiManager.Scores[2];
 
 
@@ -310,7 +310,7 @@ public partial class DeckHandling : MonoBehaviour
 
                 ValueOfCard[7] = uiManager.values[RandomID];
                 // Cell 7 adds to Scores[5] and Scores[3].
-                uiManager.Scores[5] = (uiManager.values[RandomID] + uiManager.Scores[5]);
+                uiManager.Scores[5] = uiManager.values[RandomID] + uiManager.Scores[5];
                 uiManager.Scores[3] = uiManager.values[RandomID] + uiManager.Scores[3];
 
 
@@ -333,7 +333,7 @@ public partial class DeckHandling : MonoBehaviour
                 DeckFace = null;
                 ValueOfCard[8] = uiManager.values[RandomID];
                 // Cell 8 starts the third group. It adds to Scores[6] and Scores[0].
-                uiManager.Scores[6] = (uiManager.values[RandomID] + uiManager.Scores[6]);
+                uiManager.Scores[6] = uiManager.values[RandomID] + uiManager.Scores[6];
                 uiManager.Scores[0] = uiManager.values[RandomID] + uiManager.Scores[0];
 
             }
@@ -356,7 +356,7 @@ public partial class DeckHandling : MonoBehaviour
 
                 ValueOfCard[9] = uiManager.values[RandomID];
                 // Cell 9 adds to Scores[6] and Scores[1].
-                uiManager.Scores[6] = (uiManager.values[RandomID] + uiManager.Scores[6]);
+                uiManager.Scores[6] = uiManager.values[RandomID] + uiManager.Scores[6];
                 uiManager.Scores[1] = uiManager.values[RandomID] + uiManager.Scores[1];
 
 
@@ -380,7 +380,7 @@ public partial class DeckHandling : MonoBehaviour
 
                 ValueOfCard[10] = uiManager.values[RandomID];
                 // Cell 10 adds to Scores[6] and Scores[2].
-                uiManager.Scores[6] = (uiManager.values[RandomID] + uiManager.Scores[6]);
+                uiManager.Scores[6] = uiManager.values[RandomID] + uiManager.Scores[6];
                 uiManager.Scores[2] = uiManager.values[RandomID] + uiManager.Scores[2];
 
 
@@ -403,7 +403,7 @@ public partial class DeckHandling : MonoBehaviour
                 DeckFace = null;
                 ValueOfCard[11] = uiManager.values[RandomID];
                 // Cell 11 adds to Scores[6] and Scores[3].
-                uiManager.Scores[6] = (uiManager.values[RandomID] + uiManager.Scores[6]);
+                uiManager.Scores[6] = uiManager.values[RandomID] + uiManager.Scores[6];
                 uiManager.Scores[3] = uiManager.values[RandomID] + uiManager.Scores[3];
 
             }
@@ -425,7 +425,7 @@ public partial class DeckHandling : MonoBehaviour
                 DeckFace = null;
                 ValueOfCard[12] = uiManager.values[RandomID];
                 // Cell 12 starts the last group. It adds to Scores[7] and Scores[0].
-                uiManager.Scores[7] = (uiManager.values[RandomID] + uiManager.Scores[7]);
+                uiManager.Scores[7] = uiManager.values[RandomID] + uiManager.Scores[7];
                 uiManager.Scores[0] = uiManager.values[RandomID] + uiManager.Scores[0];
 
             }
@@ -447,7 +447,7 @@ public partial class DeckHandling : MonoBehaviour
                 DeckFace = null;
                 ValueOfCard[13] = uiManager.values[RandomID];
                 // Cell 13 adds to Scores[7] and Scores[1].
-                uiManager.Scores[7] = (uiManager.values[RandomID] + uiManager.Scores[7]);
+                uiManager.Scores[7] = uiManager.values[RandomID] + uiManager.Scores[7];
                 uiManager.Scores[1] = uiManager.values[RandomID] + uiManager.Scores[1];
 
 
@@ -470,7 +470,7 @@ public partial class DeckHandling : MonoBehaviour
                 DeckFace = null;
                 ValueOfCard[14] = uiManager.values[RandomID];
                 // Cell 14 adds to Scores[7] and Scores[2].
-                uiManager.Scores[7] = (uiManager.values[RandomID] + uiManager.Scores[7]);
+                uiManager.Scores[7] = uiManager.values[RandomID] + uiManager.Scores[7];
                 uiManager.Scores[2] = uiManager.values[RandomID] + uiManager.Scores[2];
 
 
@@ -494,7 +494,7 @@ public partial class DeckHandling : MonoBehaviour
                 ValueOfCard[15] = uiManager.values[RandomID];
                 // Cell 15 adds to Scores[3] and Scores[7]. The order is reversed from the other
                 // cells, but the two sums are independent, so the result is the same.
-                uiManager.Scores[3] = (uiManager.values[RandomID] + uiManager.Scores[3]);
+                uiManager.Scores[3] = uiManager.values[RandomID] + uiManager.Scores[3];
                 uiManager.Scores[7] = uiManager.values[RandomID] + uiManager.Scores[7];
 
 
